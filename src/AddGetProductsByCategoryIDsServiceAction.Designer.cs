@@ -1,0 +1,27 @@
+namespace SL.Model.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class AddGetProductsByCategoryIDsServiceAction : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(AddGetProductsByCategoryIDsServiceAction));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201910211501561_AddGetProductsByCategoryIDsServiceAction"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace SL.Model.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class CPOE_Update_ActionName : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(CPOE_Update_ActionName));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201905091117587_CPOE_Update_ActionName"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace SL.Model.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class LinkOperationsToPackageActions : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(LinkOperationsToPackageActions));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202512141707143_LinkOperationsToPackageActions"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.Data.Entity.Migrations.Infrastructure;
+using System.Resources;
+
+namespace SL.Model.Migrations
+{
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class UodateCancelClinicalTransferOrderLine : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(UodateCancelClinicalTransferOrderLine));
+
+        string IMigrationMetadata.Id
+        {
+            get { return "202108151324187_UodateCancelClinicalTransferOrderLine"; }
+        }
+
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace SL.Model.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed class VM_Add_GetPatientDentalVisits : DbMigration, IMigrationMetadata
+    {
+        public override void Up()
+        {
+            Sql(@"IF NOT EXISTS (SELECT * FROM SerLoc.ServiceAction WHERE ID =280001)
+                        BEGIN
+                        INSERT INTO SerLoc.ServiceAction([ID] ,[ServerServiceID],[ActionName],[URL],[MethodType])
+                        VALUES( 280001 ,22,'GetPatientDentalVisits','api/Visit/GetPatientDentalVisits','Get')
+                        END
+                        Go");
+        }
+        
+        public override void Down()
+        {
+            Sql("DELETE FROM SerLoc.ServiceAction WHERE ID = 280001");
+        }
+        
+        private readonly ResourceManager Resources = new ResourceManager(typeof(VM_Add_GetPatientDentalVisits));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "202207050046515_VM_Add_GetPatientDentalVisits"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}
