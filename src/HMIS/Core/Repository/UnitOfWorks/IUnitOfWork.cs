@@ -1,0 +1,6 @@
+namespace HMIS.Core.Repository.UnitOfWorks
+{
+    public interface IUnitOfWork
+    {
+    }
+}
