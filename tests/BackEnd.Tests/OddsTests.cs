@@ -34,6 +34,7 @@ namespace BackEnd.Tests
             Assert.Equal(-2f, Odds.ToIndonesian(under));
             Assert.Equal(1f, even.ToMalay());
             Assert.Equal(1f, Odds.ToIndonesian(even));
+            Assert.Equal(string.Empty, atOne.ToString(OddsFormat.Moneyline));
             Assert.Equal("−200", under.ToString(OddsFormat.Moneyline));
             Assert.Equal(" EV", even.ToString(OddsFormat.Moneyline));
             Assert.Equal("+0.5000", under.ToString(OddsFormat.Malay));

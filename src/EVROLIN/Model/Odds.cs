@@ -191,8 +191,8 @@ namespace EVROLIN.Model
                         // A moneyline of ±100 is shown as even money, with a leading space.
                         if (ml == 100 || ml == -100)
                             return " EV";
-                        // The empty third section makes a zero moneyline print as an empty string.
-                        return ml.ToString("+000;−000;");
+                        // The third section, an empty literal, makes a zero moneyline print as an empty string.
+                        return ml.ToString("+000;−000;''");
 
                     }
 
