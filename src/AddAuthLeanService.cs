@@ -34,14 +34,14 @@ namespace SL.Model.Migrations
         }
         
         /// <summary>
-        /// The host row is deleted before its actions.
+        /// The actions are deleted before their host row.
         /// </summary>
         public override void Down()
         {
             Sql(@" 
-                    Delete from SerLoc.ServerService where ID = 200012
                     Delete from SerLoc.ServiceAction where ID = 290050 
                     Delete from SerLoc.ServiceAction where ID = 290051 
+                    Delete from SerLoc.ServerService where ID = 200012
 ");
         }
     }

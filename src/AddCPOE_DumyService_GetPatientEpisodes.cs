@@ -31,7 +31,7 @@ namespace SL.Model.Migrations
         {
             StringBuilder sbSqlDown = new StringBuilder();
             // Deletes the action by its fixed ID, whatever its URL has become since.
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100007 GO");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100007\r\nGO");
             Sql(sbSqlDown.ToString());
         }
     }

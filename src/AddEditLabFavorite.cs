@@ -19,7 +19,7 @@ namespace SL.Model.Migrations
                     IF NOT EXISTS (SELECT * FROM SerLoc.ServiceAction WHERE URL = 'api/OrderSet/EditLabFavorite')
                     BEGIN
                     INSERT INTO SerLoc.ServiceAction (ID, ServerServiceID, ActionName, URL, MethodType)
-                    VALUES (700103, 32, 'EditFavorite', 'api/OrderSet/EditLabFavorite', 'POST')
+                    VALUES (700103, 32, 'EditLabFavorite', 'api/OrderSet/EditLabFavorite', 'POST')
                     END
                 
                 ");

@@ -43,8 +43,8 @@ namespace SL.Model.Migrations
         
         public override void Down()
         {
-            Sql("DELETE FROM [SerLoc].[ServerService] WHERE ID = '270001'");
             Sql("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = '270025'");
+            Sql("DELETE FROM [SerLoc].[ServerService] WHERE ID = '270001'");
         }
     }
 }

@@ -14,14 +14,14 @@ namespace SL.Model.Migrations
 
             // Any existing rows with IDs 200000 or 200001 are deleted first, so the inserts below
             // do not collide on those fixed keys.
+            sbSql.Append(@"DELETE FROM [SerLoc].[ServiceAction]
+                                    WHERE ID = 200000
+                                           GO ");
             sbSql.Append(@"DELETE FROM [SerLoc].[ServerService]
                                     WHERE ID = 200000
                                            GO ");
             sbSql.Append(@"DELETE FROM [SerLoc].[ServerService]
                                     WHERE ID = 200001
-                                           GO ");
-            sbSql.Append(@"DELETE FROM [SerLoc].[ServiceAction]
-                                    WHERE ID = 200000
                                            GO ");
             // The column list leaves IsOptional out, so it is not set by this insert.
             sbSql.Append(@"INSERT INTO [SerLoc].[ServerService](ID,Name,URL)
@@ -44,14 +44,14 @@ namespace SL.Model.Migrations
             // Removes the same two services and one action that Up inserted, inside one named
             // transaction.
             sbSqlDown.Append("BEGIN TRANSACTION [Tran1]  ");
+            sbSqlDown.Append(@"DELETE FROM [SerLoc].[ServiceAction]
+                                    WHERE ID = 200000
+                                           GO ");
             sbSqlDown.Append(@"DELETE FROM [SerLoc].[ServerService]
                                     WHERE ID = 200000
                                            GO ");
             sbSqlDown.Append(@"DELETE FROM [SerLoc].[ServerService]
                                     WHERE ID = 200001
-                                           GO ");
-            sbSqlDown.Append(@"DELETE FROM [SerLoc].[ServiceAction]
-                                    WHERE ID = 200000
                                            GO ");
             sbSqlDown.Append("COMMIT TRANSACTION[Tran1] ");
             Sql(sbSqlDown.ToString());

@@ -186,7 +186,7 @@ UPDATE [SerLoc].[ServiceAction]
  UPDATE [SerLoc].[ServiceAction]
    SET
       [ServerServiceID] = 500002
-      ,[URL] = 'api/MedicationOrderLin/GetMainSolutionsAndPhysicians'
+      ,[URL] = 'api/MedicationOrderLine/GetMainSolutionsAndPhysicians'
  WHERE ID=500015
 
  --97584

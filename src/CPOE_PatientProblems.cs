@@ -30,7 +30,7 @@ namespace SL.Model.Migrations
         {
             StringBuilder sbSqlDown = new StringBuilder();
             // Removes the single action row added by Up.
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100010 GO");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100010\r\nGO");
             Sql(sbSqlDown.ToString());
         }
 

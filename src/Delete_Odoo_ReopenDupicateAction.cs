@@ -17,7 +17,7 @@ namespace SL.Model.Migrations
 
                        -------------------------------------------------
 
-                        if not exists (Select * from [SerLoc].[ServiceAction] where ID = 200004 And  [ActionName] ='ReopenInvoicedVisit')
+                        if not exists (Select * from [SerLoc].[ServiceAction] where ID = 200004)
                         begin
                         INSERT INTO [SerLoc].[ServiceAction] ([ID]     ,[ServerServiceID]        ,[ActionName]     ,[URL]  ,[MethodType])
                                             VALUES (200004 ,22 ,'ReopenInvoicedVisit','api/BackofficeIntegration/ReopenInvoicedVisit' ,'POST')

@@ -77,11 +77,11 @@ INSERT INTO [SerLoc].[ServiceAction]
         public override void Down()
         {
             StringBuilder sbSqlDown = new StringBuilder();
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServerService] WHERE ID = 100002 GO");
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100001 GO");
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100002 GO");
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100003 GO");
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100005 GO");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100001\r\nGO\r\n");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100002\r\nGO\r\n");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100003\r\nGO\r\n");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100005\r\nGO\r\n");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServerService] WHERE ID = 100002\r\nGO");
             Sql(sbSqlDown.ToString());
         }
     }

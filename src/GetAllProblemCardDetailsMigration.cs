@@ -31,7 +31,7 @@ namespace SL.Model.Migrations
         {
             StringBuilder sbSqlDown = new StringBuilder();
             // Deletes the action by its fixed ID 100060.
-            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100060 GO");
+            sbSqlDown.Append("DELETE FROM [SerLoc].[ServiceAction] WHERE ID = 100060\r\nGO");
             Sql(sbSqlDown.ToString());
         }
     }

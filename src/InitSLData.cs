@@ -15,7 +15,7 @@ namespace SL.Model.Migrations
         /// </summary>
         public override void Up()
         {
-            Sql(@"INSERT [SerLoc].[ServerService] ([ID], [Name], [URL]) VALUES (1, N'GeneralSetupService', N'http://localhost:85/GS.Service/ ')
+            Sql(@"INSERT [SerLoc].[ServerService] ([ID], [Name], [URL]) VALUES (1, N'GeneralSetupService', N'http://localhost:85/GS.Service/')
                 GO
                 INSERT [SerLoc].[ServerService] ([ID], [Name], [URL]) VALUES (2, N'HospitalStructureService', N'http://localhost:85/HS.Services/')
                 GO
@@ -187,9 +187,9 @@ namespace SL.Model.Migrations
                 GO
                 INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (111, 22, N'UnholdOPDVisit', N'api/VisitManagement/UnholdOPDVisit', N'POST')
                 GO
-                INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (112, 22, N'StartOPDVisit ', N'api/VisitManagement/StartOPDVisit ', N'POST')
+                INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (112, 22, N'StartOPDVisit ', N'api/VisitManagement/StartOPDVisit', N'POST')
                 GO
-                INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (113, 22, N'EndOPDVisit ', N'api/VisitManagement/EndOPDVisit ', N'POST')
+                INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (113, 22, N'EndOPDVisit ', N'api/VisitManagement/EndOPDVisit', N'POST')
                 GO
                 INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (114, 3, N'getPhysicianSpecialities', N'api/Physician/getPhysicianSpecialities', N'GET')
                 GO
@@ -259,7 +259,7 @@ namespace SL.Model.Migrations
                 GO
                 INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (147, 6, N'GetFilteredWarehouses', N'api/Warehouse/GetFilteredWarehouses', N'GET')
                 GO
-                INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (148, 22, N'GetServiceTransactionsPatients', N'api/Warehouse/GetFilteredWarehouses', N'GET')
+                INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (148, 22, N'GetServiceTransactionsPatients', N'api/VisitService/GetServiceTransactionsPatients', N'GET')
                 GO
                 INSERT [SerLoc].[ServiceAction] ([ID], [ServerServiceID], [ActionName], [URL], [MethodType]) VALUES (149, 22, N'DisplayServiceTransactionsPatients', N'odata/PatientServiceTransactionOData', N'GET')
                 GO
@@ -272,26 +272,18 @@ namespace SL.Model.Migrations
         }
         
         /// <summary>
-        /// Reverses this migration by removing the whole lookup structure, not just the seeded
-        /// rows. Any data added after Up, including rows from later migrations, is lost with the
-        /// tables. This must run only after any later migration that depends on these tables has
-        /// been rolled back, because afterwards neither table exists.
+        /// Reverses this migration by deleting the rows that Up seeded. The tables stay; they
+        /// belong to the earlier migration that created them. Rows that later migrations attach
+        /// to these services must be rolled back first.
         /// </summary>
         public override void Down()
         {
-            // Steps run in dependency order. The foreign key is dropped first, then the child
-            // table ServiceAction, then the parent ServerService. Dropping ServerService while the
-            // constraint still referenced it would be refused by SQL Server. The constraint name
-            // must match the name actually used in the database, or the first batch fails and the
-            // rollback stops before any table is dropped. GO again splits the statements into
-            // separate batches, so each drop runs on its own.
-            Sql(@"ALTER TABLE [SerLoc].[ServiceAction] DROP CONSTRAINT [FK_ServiceAction_ServerService]
+            // The actions are deleted before the services they reference, which SQL Server would
+            // otherwise refuse through the foreign key. GO splits the two deletes into separate
+            // batches.
+            Sql(@"DELETE FROM [SerLoc].[ServiceAction] WHERE [ID] BETWEEN 1 AND 39 OR [ID] BETWEEN 42 AND 57 OR [ID] BETWEEN 100 AND 152
                         GO
-                        /****** Object:  Table [SerLoc].[ServiceAction]     ******/
-                        DROP TABLE[SerLoc].[ServiceAction]
-                        GO
-                        /****** Object:  Table [SerLoc].[ServerService]     ******/
-                        DROP TABLE[SerLoc].[ServerService]");
+                        DELETE FROM [SerLoc].[ServerService] WHERE [ID] IN (1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 20, 21, 22, 23, 24, 26, 27, 28, 29)");
         }
     }
 }

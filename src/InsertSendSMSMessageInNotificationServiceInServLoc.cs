@@ -21,7 +21,7 @@ Insert Into [SerLoc].[ServiceAction]
         
         public override void Down()
         {
-            Sql(" Delete From [SerLoc].[ServiceAction] Where ID = 600018");
+            Sql(" Delete From [SerLoc].[ServiceAction] Where ID = 600018 update [SerLoc].[ServiceAction] set id=600018 where id=600021");
         }
         
         private readonly ResourceManager Resources = new ResourceManager(typeof(InsertSendSMSMessageInNotificationServiceInServLoc));

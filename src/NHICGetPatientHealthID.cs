@@ -47,10 +47,10 @@ namespace SL.Model.Migrations
         public override void Down()
         {
             Sql(@"
-                    Delete from SerLoc.ServerService where ID = 200014
                     Delete from SerLoc.ServiceAction where ID = 290054
                     Delete from SerLoc.ServiceAction where ID = 290053
                     Delete from SerLoc.ServiceAction where ID = 290055
+                    Delete from SerLoc.ServerService where ID = 200014
                 ");
         }
     }

@@ -28,13 +28,13 @@ namespace SL.Model.Migrations
         }
         
         /// <summary>
-        /// The host row is deleted before its action.
+        /// The action is deleted before its host row.
         /// </summary>
         public override void Down()
         {
             Sql(@"
-                    Delete from SerLoc.ServerService where ID = 200013
                     Delete from SerLoc.ServiceAction where ID = 290052
+                    Delete from SerLoc.ServerService where ID = 200013
                 ");
         }
     }

@@ -20,7 +20,7 @@ END
         
         public override void Down()
         {
-            Sql("");
+            Sql("DELETE FROM [SerLoc].[ServiceAction] WHERE [ID] = 400076");
         }
         
         private readonly ResourceManager Resources = new ResourceManager(typeof(SetReferralOrderlineStatus_CPOE));

@@ -13,7 +13,7 @@ namespace SL.Model.Migrations
             Sql(@"
 Update SerLoc.ServiceAction
 set ActionName = 'RescheduleMedicationDose',
-[URL] = 'MedicationOrderlineInstance/RescheduleMedicationDose '
+[URL] = 'MedicationOrderlineInstance/RescheduleMedicationDose'
 where ID = 400086");
         }
         

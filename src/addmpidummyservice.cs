@@ -44,10 +44,10 @@ namespace SL.Model.Migrations
         public override void Down()
         {
             Sql(@"
-                      delete from [SerLoc].[ServerService] 
-                      where ID = 400021  
                       delete from [SerLoc].[ServiceAction] 
-                      where ID in (400023,400024,400025)");
+                      where ID in (400023,400024,400025)
+                      delete from [SerLoc].[ServerService] 
+                      where ID = 400021");
         }
     }
 }

@@ -41,8 +41,8 @@ namespace SL.Model.Migrations
         {
 
             Sql(@"
-                       delete from SerLoc.ServerService where id = 400003
                        delete from SerLoc.ServiceAction where id = 400003
+                       delete from SerLoc.ServerService where id = 400003
 
                     ");
 

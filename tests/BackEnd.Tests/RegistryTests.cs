@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Entity.Infrastructure;
 using System.Data.Entity.Migrations;
 using System.Data.Entity.Migrations.Infrastructure;
+using System.Data.Entity.Migrations.Model;
+using System.Data.Entity.SqlServer;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using BackEnd.Stubs;
@@ -43,11 +47,49 @@ namespace BackEnd.Tests
             Assert.Contains("ALTER TABLE [SerLoc].[ServerService] ADD [IsOptional] [bit]", script);
             Assert.Contains("VALUES (1, N''GeneralSetupService''", script);
             Assert.Contains("VALUES (290063, 9,'GetUserByID'", script);
+            // Each stored URL is one that a request path can be composed from.
+            Assert.DoesNotMatch(@"/[^'\s]* +'", script);
+            Assert.Contains("'api/MedicationOrderLine/GetMainSolutionsAndPhysicians'", script);
+            Assert.Contains("VALUES (148, 22, N''GetServiceTransactionsPatients'', N''api/VisitService/", script);
+            Assert.Contains("VALUES (700103, 32, 'EditLabFavorite'", script);
+            // Row 200004 already holds another action by then, so it must be overwritten, not inserted.
+            Assert.Contains("if not exists (Select * from [SerLoc].[ServiceAction] where ID = 200004)", script);
             var ids = migrator.GetLocalMigrations().ToList();
             var history = Regex.Matches(script, @"__MigrationHistory\]\(\[MigrationId\].*\s+VALUES \(N'([^']+)'")
                 .Cast<Match>().Select(m => m.Groups[1].Value);
             Assert.Equal(278, ids.Count);
             Assert.Equal(ids.OrderBy(id => id, StringComparer.Ordinal), history);
+        }
+
+        [Fact]
+        public void EveryMigrationStepRunsAsBatchesThatSqlServerAccepts()
+        {
+            var operations = typeof(DbMigration).GetProperty("Operations", BindingFlags.NonPublic | BindingFlags.Instance);
+            string Generate(Type type, string step)
+            {
+                var migration = (DbMigration)Activator.CreateInstance(type, true);
+                type.GetMethod(step).Invoke(migration, null);
+                var statements = new SqlServerMigrationSqlGenerator()
+                    .Generate(((IEnumerable<MigrationOperation>)operations.GetValue(migration)).ToList(), "2008");
+                return string.Join("\n", statements.Select(statement => statement.Sql));
+            }
+
+            foreach (var type in typeof(ServiceLoc_Entities).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(DbMigration))))
+            {
+                var up = Generate(type, "Up");
+                var down = Generate(type, "Down");
+                foreach (var sql in new[] { up, down })
+                {
+                    // GO separates batches only on a line of its own; anywhere else the server rejects it.
+                    Assert.False(Regex.IsMatch(sql, @"(?i)\bGO\b"), type.Name + ": " + sql);
+                    // ServiceAction.ServerServiceID references ServerService, so actions go first.
+                    var service = Regex.Match(sql, @"(?i)delete\s+(from\s+)?\[?serloc\]?\.\[?serverservice");
+                    Assert.False(service.Success && Regex.Matches(sql, @"(?i)delete\s+(from\s+)?\[?serloc\]?\.\[?serviceaction")
+                        .Any(action => action.Index > service.Index), type.Name + ": " + sql);
+                }
+                // Rolling back drops only the tables that the same migration created.
+                Assert.True(Regex.IsMatch(up, "(?i)CREATE TABLE") == Regex.IsMatch(down, "(?i)DROP TABLE"), type.Name + ": " + down);
+            }
         }
 
         [Fact]

@@ -27,7 +27,7 @@ namespace SL.Model.UnitOfWorks
         }
         public void ExuteNoneQuery(string sqlStatement)
         {
-            DbCommand conn2Command = _DBContext.Database.Connection.CreateCommand();
+            using DbCommand conn2Command = _DBContext.Database.Connection.CreateCommand();
             conn2Command.CommandText = sqlStatement;
             try
             {
