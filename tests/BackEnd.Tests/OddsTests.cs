@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using EVROLIN.Model;
 using Xunit;
 
@@ -49,10 +50,12 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void ParseReadsEmptyTextAsEmptyAndOtherFormatsAsMoneyline()
+        public void ParseReadsEachFormatBackToDecimalOdds()
         {
             Assert.Equal(Odds.Empty, Odds.Parse("", OddsFormat.Decimal));
             Assert.Equal(new Odds(1.5f), Odds.Parse("-200", OddsFormat.Moneyline));
+            Assert.Equal(new Odds(2.5f), Odds.Parse(new Odds(2.5f).ToString(OddsFormat.HongKong), OddsFormat.HongKong));
+            Assert.Equal(new Odds(3f), Odds.Parse(new Odds(3f).ToString(OddsFormat.Malay), OddsFormat.Malay));
             Assert.Equal(Odds.Empty, Odds.FromMoneyline(0));
         }
 
@@ -64,6 +67,9 @@ namespace BackEnd.Tests
             Assert.Equal(new Odds(1.8f), converter.ConvertFrom("1.8"));
             Assert.Null(converter.ConvertFrom("not odds"));
             Assert.Equal("1.8000", converter.ConvertToString(new Odds(1.8f)));
+            var german = CultureInfo.GetCultureInfo("de-DE");
+            Assert.Equal(new Odds(1.8f), converter.ConvertFrom(null, german, "1,8"));
+            Assert.Equal("1,8000", converter.ConvertToString(null, german, new Odds(1.8f)));
         }
 
         [Fact]

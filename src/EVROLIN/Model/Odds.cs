@@ -141,8 +141,9 @@ namespace EVROLIN.Model
         }
 
         /// <summary>
-        /// Any format other than Decimal is read as an integer moneyline. Null or empty input
-        /// returns Empty, and float.Parse uses the current culture.
+        /// Moneyline is read as an integer moneyline, and HongKong, Malay and Indonesian prices
+        /// are turned back into decimal odds. Null or empty input returns Empty, and float.Parse
+        /// uses the current culture.
         /// </summary>
         public static Odds Parse(string value, OddsFormat format)
         {
@@ -151,6 +152,13 @@ namespace EVROLIN.Model
 
             if (format == OddsFormat.Decimal)
                 return new Odds(float.Parse(value));
+
+            if (format != OddsFormat.Moneyline)
+            {
+                // A positive price is the net return; a negative one is -1/(d-1), printed with "−".
+                var price = float.Parse(value.Replace('−', '-'));
+                return new Odds(price < 0 ? 1 - 1 / price : price + 1);
+            }
 
             return FromMoneyline(int.Parse(value));
         }

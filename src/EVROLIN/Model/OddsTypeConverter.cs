@@ -22,9 +22,9 @@ namespace EVROLIN.Model
 			if (value is string)
 			{
 				float val;
-				// Uses the current culture rather than the culture argument. A string that cannot
-				// be parsed yields null instead of throwing.
-				if (!float.TryParse((string)value, out val))
+				// Uses the culture argument, or the current culture when it is null. A string that
+				// cannot be parsed yields null instead of throwing.
+				if (!float.TryParse((string)value, NumberStyles.Float | NumberStyles.AllowThousands, culture, out val))
 				{
 					return null;
 				}
@@ -46,7 +46,7 @@ namespace EVROLIN.Model
 		public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
 		{
 			if (destinationType == typeof (string))
-				return ((Odds) value).ToString();
+				return (Odds) value == Odds.Empty ? string.Empty : ((float)(Odds) value).ToString("0.0000", culture);
 
 			return base.ConvertTo(context, culture, value, destinationType);
 		}
