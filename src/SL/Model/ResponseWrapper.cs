@@ -25,7 +25,7 @@ namespace SL.Model
                 // exception rather than falling to the else branch.
                 var ResponseDict = (IDictionary<string, object>)ResponseObj;
                 if (ResponseDict != null)
-                    InternalResponseException = new ResponseWrapper<T>.ResponseException
+                    InternalResponseException = new ResponseException
                     {
                         ExceptionMessage = ResponseDict.ContainsKey("ExceptionMessage")
                             ? ReadPropertyValue(ResponseDict["ExceptionMessage"])
@@ -54,7 +54,7 @@ namespace SL.Model
         private string ReadPropertyValue(dynamic o)
         {
             if (o != null)
-                return (string)o.ToString();
+                return o.ToString();
             else return string.Empty;
         }
 
@@ -68,7 +68,7 @@ namespace SL.Model
             HasException = true;
             if (ex == null)
                 return;
-            InternalResponseException = new ResponseWrapper<T>.ResponseException
+            InternalResponseException = new ResponseException
             {
                 ExceptionMessage = ex.Message,
                 ExceptionType = ex.GetType().FullName,

@@ -27,14 +27,14 @@ namespace SL.Model.UnitOfWorks
         }
         public void ExuteNoneQuery(string sqlStatement)
         {
-            using DbCommand conn2Command = _DBContext.Database.Connection.CreateCommand();
-            conn2Command.CommandText = sqlStatement;
+            using DbCommand command = _DBContext.Database.Connection.CreateCommand();
+            command.CommandText = sqlStatement;
             try
             {
                 // The connection is opened and closed explicitly here; a statement that fails
                 // still closes it in the catch block before the exception is thrown again.
                 _DBContext.Database.Connection.Open();
-                conn2Command.ExecuteNonQuery();
+                command.ExecuteNonQuery();
                 _DBContext.Database.Connection.Close();
             }
             catch (Exception ex)
